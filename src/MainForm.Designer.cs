@@ -23,6 +23,7 @@ namespace Mida_ceneged_Mida
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem כליםToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem הרשמהToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem בטלהרשמהToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem עזרהToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem אודותToolStripMenuItem;
         private System.Windows.Forms.Button btnCopyRHaaim;
@@ -78,6 +79,7 @@ namespace Mida_ceneged_Mida
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.כליםToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.הרשמהToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.בטלהרשמהToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.שנהצבערקעToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.אפסהגדרותToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.עזרהToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -257,6 +259,7 @@ namespace Mida_ceneged_Mida
             // 
             this.כליםToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.הרשמהToolStripMenuItem,
+            this.בטלהרשמהToolStripMenuItem,
             this.שנהצבערקעToolStripMenuItem,
             this.אפסהגדרותToolStripMenuItem});
             this.כליםToolStripMenuItem.Name = "כליםToolStripMenuItem";
@@ -270,6 +273,14 @@ namespace Mida_ceneged_Mida
             this.הרשמהToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
             this.הרשמהToolStripMenuItem.Text = "הרשמה לקבלת עדכונים";
             this.הרשמהToolStripMenuItem.Click += new System.EventHandler(this.הרשמהToolStripMenuItem_Click);
+            // 
+            // בטלהרשמהToolStripMenuItem
+            // 
+            this.בטלהרשמהToolStripMenuItem.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.בטלהרשמהToolStripMenuItem.Name = "בטלהרשמהToolStripMenuItem";
+            this.בטלהרשמהToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.בטלהרשמהToolStripMenuItem.Text = "בטל הרשמה";
+            this.בטלהרשמהToolStripMenuItem.Click += new System.EventHandler(this.בטלהרשמהToolStripMenuItem_Click);
             // 
             // שנהצבערקעToolStripMenuItem
             // 

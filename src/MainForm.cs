@@ -8,9 +8,8 @@ namespace Mida_ceneged_Mida
     public partial class MainForm : Form
     {
         /// <summary>
-        /// These three results are fields, not locals, so a value lasts from one conversion click
-        /// to the next. A unit case that assigns only some of them leaves the rest as they were.
-        /// The copy buttons for Hazon Ish and Rambam also read these fields directly.
+        /// The three results of the last conversion. Each conversion starts them from 0, so a unit
+        /// case that assigns only some of them leaves the rest at 0.
         /// </summary>
         public double RHaaim = 0;
         public double HazonIsh = 0;
@@ -53,6 +52,7 @@ namespace Mida_ceneged_Mida
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
                         this.btnCopyRambam.Show();
+                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -74,6 +74,7 @@ namespace Mida_ceneged_Mida
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
                         this.btnCopyRambam.Show();
+                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -110,6 +111,7 @@ namespace Mida_ceneged_Mida
                         this.label3.Text = "לכל הדעות";
                         this.label4.Hide();
                         this.btnCopyRambam.Hide();
+                        this.button2.Hide();
                         this.btnCopyHazonIsh.Hide();
                         this.txtHazonIsh.Hide();
                         this.txtRambam.Hide();
@@ -139,6 +141,7 @@ namespace Mida_ceneged_Mida
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
                         this.btnCopyRambam.Show();
+                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -149,6 +152,7 @@ namespace Mida_ceneged_Mida
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
                         this.btnCopyRambam.Show();
+                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -207,6 +211,7 @@ namespace Mida_ceneged_Mida
             // conversions is never shown together.
             this.txtInfo.Text = null;
 
+            RHaaim = HazonIsh = Rambam = 0;
             switch (this.comboBoxCategory.Text)
             {
                 case "מידות אורך": //Category selection
@@ -519,9 +524,11 @@ namespace Mida_ceneged_Mida
                             this.txtInfo.AppendText("שימושים הלכתיים לדוגמה:"+"\u2028"+"\u2028" + " מקווה מי גשמים ששיעורו חסר מ-40 סאה, נפסל אם נפלו לתוכו 3 לוגים מים שאובים. " + "\u2028" + " כמות מלח סדומית שהיו מערבים בקטורת שהיו מכינים לבית המקדש בכל שנה - רובע הקב.");
                             this.txtInfo.AppendText("\u2028");
                             break;
-                        // This case only fills in the notes. It assigns no factor, so the result
-                        // fields keep whatever the previous conversion left in them.
+                        // A רובע (קב) is a quarter קב, one לוג, so it takes the לוג factors.
                         case "רובע (קב)":
+                            RHaaim = 345.6 * number;
+                            HazonIsh = 597.2 * number;
+                            Rambam = 300 * number;
                             this.txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
                             this.txtInfo.AppendText("\u2028");
                             this.txtInfo.AppendText("הגדרה הלכתית:"+"\u2028"+"\u2028"+"6 ביצים = 1/4 קב." + "\u2028");
@@ -652,8 +659,8 @@ namespace Mida_ceneged_Mida
                     break;
 
                 // Weight has one result for all opinions, so only RHaaim is assigned. The factors
-                // are grams per unit. The other two fields keep their earlier values, but their
-                // boxes are hidden in this category.
+                // are grams per unit. The other two fields stay 0, and their boxes are hidden in
+                // this category.
                 case "מידות משקל":
                     //the conversion
                     switch (this.comboBoxFrom.Text)
@@ -779,7 +786,7 @@ namespace Mida_ceneged_Mida
                     break;
 
                 // Area factors are in square meters, and only RHaaim and Hazon Ish are set. Rambam
-                // keeps its previous value.
+                // stays 0, which shows his "no opinion" text.
                 case "מידות שטח":
                     switch (this.comboBoxFrom.Text)
                     {
@@ -916,8 +923,7 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// This copies the box text, unit name included. The other two copy handlers copy only the
-        /// bare number from the fields.
+        /// Each copy button copies its box's text, unit name or "no opinion" text included.
         /// </summary>
         private void btnCopyRHaaim_Click(object sender, EventArgs e)
         {
@@ -926,16 +932,16 @@ namespace Mida_ceneged_Mida
 
         private void btnCopyHazonIsh_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(Convert.ToString(HazonIsh));
+            Clipboard.SetText(txtHazonIsh.Text);
         }
 
         /// <summary>
-        /// This button copies the Rambam result. The control named btnCopyRambam is a Label, not
-        /// this button.
+        /// This button copies the Rambam box's text. The control named btnCopyRambam is a Label,
+        /// not this button.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(Convert.ToString(Rambam));
+            Clipboard.SetText(txtRambam.Text);
         }
 
         private void מדריךלהפעלהמהירהToolStripMenuItem_Click(object sender, EventArgs e)
@@ -982,7 +988,7 @@ namespace Mida_ceneged_Mida
 
 
             //change color bb for objects
-            Color color = Color.FromName(backgroun_color);
+            Color color = ColorTranslator.FromHtml(backgroun_color);
             this.BackColor = color;
             this.groupBox1.BackColor = color;
 
@@ -1095,14 +1101,15 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// The chosen color's name is saved so that the load handler can restore it. The form takes
-        /// the dialog color directly, while the group box gets the color rebuilt from the saved
-        /// name, the same way the load handler does it.
+        /// The chosen color is saved in HTML form (a name such as "Gainsboro", else "#FFFF80") so
+        /// that the load handler can restore it. The form takes the dialog color directly, while
+        /// the group box gets the color rebuilt from the saved text, the same way the load handler
+        /// does it.
         /// </summary>
         private void שנהצבערקעToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.BackColorDialog.ShowDialog();
-            string backgroun_color = Convert.ToString(BackColorDialog.Color.Name);
+            string backgroun_color = ColorTranslator.ToHtml(BackColorDialog.Color);
             
 
             //to save this color:
@@ -1121,7 +1128,7 @@ namespace Mida_ceneged_Mida
 
 
             this.BackColor = BackColorDialog.Color;
-            Color color = Color.FromName(backgroun_color);
+            Color color = ColorTranslator.FromHtml(backgroun_color);
 
             this.groupBox1.BackColor = color;
 
