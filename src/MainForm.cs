@@ -433,7 +433,7 @@ namespace Mida_ceneged_Mida
                             break;
                         case "ככותבת":
                             RHaaim = 45 * number;
-                            HazonIsh = 2.4 * number;
+                            HazonIsh = 77.76 * number;
                             Rambam = 0 * number;
                             this.txtInfo.AppendText("מידה תנאית - כתמרה שהחלה להתייבש, נפח תמר גדול." + "\u2028");
                             this.txtInfo.AppendText("\u2028");
@@ -597,15 +597,14 @@ namespace Mida_ceneged_Mida
                             break;
 
 
-                        // This unit is listed as 10 איפות, but for RHaaim its factor 124420 is
-                        // about five איפות (5 × 24883.2 ≈ 124416).
+                        // A לתך is half a כור, 5 איפות: 24883.2×5 ≈ 124420 and 21600×5 = 108000.
                         case "לתך":
                             RHaaim = 124420 * number;
                             HazonIsh = 214990 * number;
                             Rambam = 108000 * number;
                             this.txtInfo.AppendText("מידה מקראית (''וחומר שעורים, ולתך שעורים'') למדידת תבואה." + "\u2028");
                             this.txtInfo.AppendText("\u2028");
-                            this.txtInfo.AppendText("הגדרה הלכתית:"+"\u2028"+"\u2028"+"10 איפות" + "\u2028");
+                            this.txtInfo.AppendText("הגדרה הלכתית:"+"\u2028"+"\u2028"+"5 איפות" + "\u2028");
                             this.txtInfo.AppendText("\u2028");
                             this.txtInfo.AppendText("\u2028");
                             break;
