@@ -38,6 +38,7 @@ namespace Mida_ceneged_Mida.Tests
         [Fact]
         public void ChoosingACategoryRefillsTheUnitsAndWeightShowsOneResult()
         {
+            string[] otherOpinions = { "txtHazonIsh", "txtRambam", "btnCopyHazonIsh", "button2" };
             MainForm form = Start();
             Convert(form, "מידות אורך", "אמה", "מטר", "2");
             Choose(form, "comboBoxCategory", "מידות משקל");
@@ -48,13 +49,13 @@ namespace Mida_ceneged_Mida.Tests
             Assert.Equal("", Read(form, "txtInfo"));
             Assert.Equal("כמות", Read(form, "txtNumber"));
             Assert.Equal("לכל הדעות", Find<Label>(form, "label3").Text);
-            foreach (string name in new[] { "txtHazonIsh", "txtRambam", "btnCopyHazonIsh", "button2" })
+            foreach (string name in otherOpinions)
                 Assert.False(Find<Control>(form, name).Visible, name);
 
             Choose(form, "comboBoxCategory", "מידות אורך");
             Assert.Contains("פרסה", Find<ComboBox>(form, "comboBoxFrom").Items.Cast<string>());
             Assert.Equal("ר' חיים נאה", Find<Label>(form, "label3").Text);
-            foreach (string name in new[] { "txtHazonIsh", "txtRambam", "btnCopyHazonIsh", "button2" })
+            foreach (string name in otherOpinions)
                 Assert.True(Find<Control>(form, name).Visible, name);
         }
 
