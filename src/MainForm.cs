@@ -204,6 +204,7 @@ namespace Mida_ceneged_Mida
             else
             {
                 MessageBox.Show("אנא כתוב מספר להמרה");
+                return;
             }
 
 
@@ -856,7 +857,7 @@ namespace Mida_ceneged_Mida
 
 
                 // When the quantity box still shows its placeholder "כמות", no category message is
-                // shown. The number check above has already shown a message in that case.
+                // shown. The number check above has already shown a message and returned in that case.
                 default:
                     if (this.txtNumber.Text != "כמות")
                     {
@@ -1046,18 +1047,6 @@ namespace Mida_ceneged_Mida
                 writeFout.Close();
                 fout.Close();
 
-                //for Debug:
-                FileStream fin = new FileStream("FontSize.bin", FileMode.Open, FileAccess.Read);
-                BinaryReader readFin = new BinaryReader(fin);
-
-                float star;
-                star = readFin.ReadSingle();
-
-                readFin.Close();
-                fin.Close();
-
-                MessageBox.Show(Convert.ToString(star));
-
             }
         }
 
@@ -1137,7 +1126,7 @@ namespace Mida_ceneged_Mida
         /// <summary>
         /// Reset writes "Gainsboro" again, matching the designer and first-run default. It also
         /// restores the designer's 8.25 font size while keeping the name, style, unit, character
-        /// set and vertical flag of the current font.
+        /// set and vertical flag of the current font, and enables the + button again.
         /// </summary>
         private void אפסהגדרותToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1161,6 +1150,7 @@ namespace Mida_ceneged_Mida
                         txtInfo.Font.GdiCharSet,
                         txtInfo.Font.GdiVerticalFont
                 );
+            this.buttonPlus.Enabled = true;
 
 
         }

@@ -80,6 +80,9 @@ namespace Mida_ceneged_Mida.Tests
             Assert.Equal(NoRambamOpinion, Read(form, "txtRambam"));
             Assert.Contains("נפחו של זית בינוני", Read(form, "txtInfo"));
 
+            Convert(form, "מידות נפח", "ככותבת", "מיליליטר", "1");
+            Assert.Equal("77.76 מיליליטר", Read(form, "txtHazonIsh"));
+
             Convert(form, "מידות נפח", "רובע (קב)", "ליטר", "1");
             Assert.Equal("0.3456 ליטר", Read(form, "txtRHaaim"));
             Assert.Equal("0.5972 ליטר", Read(form, "txtHazonIsh"));
@@ -147,7 +150,7 @@ namespace Mida_ceneged_Mida.Tests
             MainForm form = Start();
             RichTextBox notes = Find<RichTextBox>(form, "txtInfo");
 
-            Assert.Equal(new[] { "10.25" }, Answering(() => Find<Button>(form, "buttonPlus").PerformClick()));
+            Assert.Empty(Answering(() => Find<Button>(form, "buttonPlus").PerformClick()));
             Assert.Equal(10.25f, notes.Font.Size);
             using (BinaryReader reader = new BinaryReader(File.OpenRead("FontSize.bin")))
                 Assert.Equal(10.25f, reader.ReadSingle());
