@@ -219,7 +219,7 @@ namespace Mida_ceneged_Mida
             this.comboBoxCategory.Size = new System.Drawing.Size(138, 21);
             this.comboBoxCategory.TabIndex = 12;
             this.comboBoxCategory.Text = "בחר קטגוריה";
-            this.comboBoxCategory.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            this.comboBoxCategory.SelectedIndexChanged += new System.EventHandler(this.comboBoxCategory_SelectedIndexChanged);
             // 
             // groupBox1
             // 
@@ -374,7 +374,7 @@ namespace Mida_ceneged_Mida
             this.buttonPlus.Size = new System.Drawing.Size(30, 28);
             this.buttonPlus.TabIndex = 21;
             this.buttonPlus.UseVisualStyleBackColor = true;
-            this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click_1);
+            this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click);
             // 
             // buttonMinus
             // 

@@ -32,7 +32,7 @@ namespace Mida_ceneged_Mida
         /// the new category. It also puts the gray "כמות" placeholder back in the quantity box. The
         /// case labels must match the category items defined in the designer exactly.
         /// </summary>
-        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.comboBoxFrom.Items.Clear();
             this.comboBoxTo.Items.Clear();
@@ -981,14 +981,14 @@ namespace Mida_ceneged_Mida
             // BinaryWriter.Write(string) stores a length prefix before the characters, and
             // ReadString reads that same format. The file must have been written with
             // Write(string).
-            String backgroun_color = readFin1.ReadString();
+            String background_color = readFin1.ReadString();
 
             readFin1.Close();
             fin1.Close();
 
 
             //change color bb for objects
-            Color color = ColorTranslator.FromHtml(backgroun_color);
+            Color color = ColorTranslator.FromHtml(background_color);
             this.BackColor = color;
             this.groupBox1.BackColor = color;
 
@@ -1001,7 +1001,7 @@ namespace Mida_ceneged_Mida
         /// After eight steps it reaches 24.25, which disables this button. The size is saved as a
         /// 4-byte float by BinaryWriter.Write(float).
         /// </summary>
-        private void buttonPlus_Click_1(object sender, EventArgs e)
+        private void buttonPlus_Click(object sender, EventArgs e)
         {
             
             float size;
@@ -1097,7 +1097,7 @@ namespace Mida_ceneged_Mida
         private void שנהצבערקעToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.BackColorDialog.ShowDialog();
-            string backgroun_color = ColorTranslator.ToHtml(BackColorDialog.Color);
+            string background_color = ColorTranslator.ToHtml(BackColorDialog.Color);
             
 
             //to save this color:
@@ -1109,14 +1109,14 @@ namespace Mida_ceneged_Mida
             BinaryWriter writeFout = new BinaryWriter(fout);
 
             //To write on the file:
-            writeFout.Write(backgroun_color);
+            writeFout.Write(background_color);
 
             writeFout.Close();
             fout.Close();
 
 
             this.BackColor = BackColorDialog.Color;
-            Color color = ColorTranslator.FromHtml(backgroun_color);
+            Color color = ColorTranslator.FromHtml(background_color);
 
             this.groupBox1.BackColor = color;
 
