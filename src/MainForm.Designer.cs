@@ -14,7 +14,7 @@ namespace Mida_ceneged_Mida
         private System.Windows.Forms.Button btnConvert;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label btnCopyRambam;
+        private System.Windows.Forms.Label labelRambam;
         private System.Windows.Forms.TextBox txtRambam;
         private System.Windows.Forms.TextBox txtHazonIsh;
         private System.Windows.Forms.ComboBox comboBoxCategory;
@@ -28,7 +28,7 @@ namespace Mida_ceneged_Mida
         private System.Windows.Forms.ToolStripMenuItem אודותToolStripMenuItem;
         private System.Windows.Forms.Button btnCopyRHaaim;
         private System.Windows.Forms.Button btnCopyHazonIsh;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnCopyRambam;
         private System.Windows.Forms.ToolStripMenuItem מדריךלהפעלהמהירהToolStripMenuItem;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button buttonPlus;
@@ -70,7 +70,7 @@ namespace Mida_ceneged_Mida
             this.btnConvert = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.btnCopyRambam = new System.Windows.Forms.Label();
+            this.labelRambam = new System.Windows.Forms.Label();
             this.txtRambam = new System.Windows.Forms.TextBox();
             this.txtHazonIsh = new System.Windows.Forms.TextBox();
             this.comboBoxCategory = new System.Windows.Forms.ComboBox();
@@ -85,7 +85,7 @@ namespace Mida_ceneged_Mida
             this.עזרהToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.אודותToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.מדריךלהפעלהמהירהToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnCopyRambam = new System.Windows.Forms.Button();
             this.btnCopyHazonIsh = new System.Windows.Forms.Button();
             this.btnCopyRHaaim = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
@@ -179,14 +179,14 @@ namespace Mida_ceneged_Mida
             this.label4.TabIndex = 8;
             this.label4.Text = "חזון איש";
             // 
-            // btnCopyRambam
+            // labelRambam
             // 
-            this.btnCopyRambam.AutoSize = true;
-            this.btnCopyRambam.Location = new System.Drawing.Point(15, 191);
-            this.btnCopyRambam.Name = "btnCopyRambam";
-            this.btnCopyRambam.Size = new System.Drawing.Size(39, 13);
-            this.btnCopyRambam.TabIndex = 9;
-            this.btnCopyRambam.Text = "רמב\"ם";
+            this.labelRambam.AutoSize = true;
+            this.labelRambam.Location = new System.Drawing.Point(15, 191);
+            this.labelRambam.Name = "labelRambam";
+            this.labelRambam.Size = new System.Drawing.Size(39, 13);
+            this.labelRambam.TabIndex = 9;
+            this.labelRambam.Text = "רמב\"ם";
             // 
             // txtRambam
             // 
@@ -323,16 +323,16 @@ namespace Mida_ceneged_Mida
             this.מדריךלהפעלהמהירהToolStripMenuItem.Text = "מדריך להפעלה מהירה";
             this.מדריךלהפעלהמהירהToolStripMenuItem.Click += new System.EventHandler(this.מדריךלהפעלהמהירהToolStripMenuItem_Click);
             // 
-            // button2
+            // btnCopyRambam
             // 
-            this.button2.BackgroundImage = Mida_Ceneged_Mida.Properties.Resources.CopyButton;
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button2.Location = new System.Drawing.Point(309, 186);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(25, 23);
-            this.button2.TabIndex = 17;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnCopyRambam.BackgroundImage = Mida_Ceneged_Mida.Properties.Resources.CopyButton;
+            this.btnCopyRambam.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnCopyRambam.Location = new System.Drawing.Point(309, 186);
+            this.btnCopyRambam.Name = "btnCopyRambam";
+            this.btnCopyRambam.Size = new System.Drawing.Size(25, 23);
+            this.btnCopyRambam.TabIndex = 17;
+            this.btnCopyRambam.UseVisualStyleBackColor = true;
+            this.btnCopyRambam.Click += new System.EventHandler(this.btnCopyRambam_Click);
             // 
             // btnCopyHazonIsh
             // 
@@ -401,14 +401,14 @@ namespace Mida_ceneged_Mida
             this.Controls.Add(this.buttonMinus);
             this.Controls.Add(this.buttonPlus);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnCopyRambam);
             this.Controls.Add(this.btnCopyHazonIsh);
             this.Controls.Add(this.btnCopyRHaaim);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.comboBoxCategory);
             this.Controls.Add(this.txtHazonIsh);
             this.Controls.Add(this.txtRambam);
-            this.Controls.Add(this.btnCopyRambam);
+            this.Controls.Add(this.labelRambam);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.btnConvert);

@@ -51,8 +51,8 @@ namespace Mida_ceneged_Mida
                     case "מידות אורך": //Category selection
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
+                        this.labelRambam.Show();
                         this.btnCopyRambam.Show();
-                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -73,8 +73,8 @@ namespace Mida_ceneged_Mida
                     case "מידות נפח":
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
+                        this.labelRambam.Show();
                         this.btnCopyRambam.Show();
-                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -110,8 +110,8 @@ namespace Mida_ceneged_Mida
                     case "מידות משקל":
                         this.label3.Text = "לכל הדעות";
                         this.label4.Hide();
+                        this.labelRambam.Hide();
                         this.btnCopyRambam.Hide();
-                        this.button2.Hide();
                         this.btnCopyHazonIsh.Hide();
                         this.txtHazonIsh.Hide();
                         this.txtRambam.Hide();
@@ -140,8 +140,8 @@ namespace Mida_ceneged_Mida
                     case "ערך מטבע":
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
+                        this.labelRambam.Show();
                         this.btnCopyRambam.Show();
-                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -151,8 +151,8 @@ namespace Mida_ceneged_Mida
                     case "מידות שטח":
                         this.label3.Text = "ר' חיים נאה";
                         this.label4.Show();
+                        this.labelRambam.Show();
                         this.btnCopyRambam.Show();
-                        this.button2.Show();
                         this.btnCopyHazonIsh.Show();
                         this.txtHazonIsh.Show();
                         this.txtRambam.Show();
@@ -392,7 +392,7 @@ namespace Mida_ceneged_Mida
                     // selection may have hidden them.
                     this.label3.Text = "ר' חיים נאה";
                     this.label4.Show();
-                    this.btnCopyRambam.Show();
+                    this.labelRambam.Show();
                     this.txtHazonIsh.Show();
                     this.txtRambam.Show();
                     //the conversion
@@ -935,11 +935,7 @@ namespace Mida_ceneged_Mida
             Clipboard.SetText(txtHazonIsh.Text);
         }
 
-        /// <summary>
-        /// This button copies the Rambam box's text. The control named btnCopyRambam is a Label,
-        /// not this button.
-        /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCopyRambam_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(txtRambam.Text);
         }

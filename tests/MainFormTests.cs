@@ -38,7 +38,7 @@ namespace Mida_ceneged_Mida.Tests
         [Fact]
         public void ChoosingACategoryRefillsTheUnitsAndWeightShowsOneResult()
         {
-            string[] otherOpinions = { "txtHazonIsh", "txtRambam", "btnCopyHazonIsh", "button2" };
+            string[] otherOpinions = { "txtHazonIsh", "txtRambam", "btnCopyHazonIsh", "btnCopyRambam" };
             MainForm form = Start();
             Convert(form, "מידות אורך", "אמה", "מטר", "2");
             Choose(form, "comboBoxCategory", "מידות משקל");
@@ -140,7 +140,7 @@ namespace Mida_ceneged_Mida.Tests
             Convert(form, "מידות נפח", "כזית", "מיליליטר", "1");
             Find<Button>(form, "btnCopyRHaaim").PerformClick();
             Assert.Equal("28.8 מיליליטר", Clipboard.GetText());
-            Find<Button>(form, "button2").PerformClick();
+            Find<Button>(form, "btnCopyRambam").PerformClick();
             Assert.Equal(NoRambamOpinion, Clipboard.GetText());
         }
 
