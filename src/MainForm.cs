@@ -899,8 +899,6 @@ namespace Mida_ceneged_Mida
         /// </summary>
         private void בטלהרשמהToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool verificationMemir = false;
-
             //to make a file:
             FileStream fout = new FileStream("verificationMemir.bin", FileMode.Create, FileAccess.Write);
 
@@ -908,7 +906,7 @@ namespace Mida_ceneged_Mida
             BinaryWriter writeFout = new BinaryWriter(fout);
 
             //To write on the file:
-            writeFout.Write(verificationMemir);
+            writeFout.Write(false);
 
             writeFout.Close();
             fout.Close();
@@ -1112,9 +1110,7 @@ namespace Mida_ceneged_Mida
 
 
             this.BackColor = BackColorDialog.Color;
-            Color color = ColorTranslator.FromHtml(background_color);
-
-            this.groupBox1.BackColor = color;
+            this.groupBox1.BackColor = ColorTranslator.FromHtml(background_color);
 
 
         }
@@ -1137,10 +1133,9 @@ namespace Mida_ceneged_Mida
 
 
             //font size:
-            float size = 8.25f;
             txtInfo.Font = new Font(
                         txtInfo.Font.Name,
-                        size,
+                        8.25f,
                         txtInfo.Font.Style,
                         txtInfo.Font.Unit,
                         txtInfo.Font.GdiCharSet,
