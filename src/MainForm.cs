@@ -856,13 +856,8 @@ namespace Mida_ceneged_Mida
                     break;
 
 
-                // When the quantity box still shows its placeholder "כמות", no category message is
-                // shown. The number check above has already shown a message and returned in that case.
                 default:
-                    if (this.txtNumber.Text != "כמות")
-                    {
-                        MessageBox.Show("אנא בחר קטגוריה מהרשימה");
-                    }
+                    MessageBox.Show("אנא בחר קטגוריה מהרשימה");
                     break;	
             }
 
